@@ -368,7 +368,7 @@ namespace ProcessDirective
                     // Only the last path segment is kept as the folder name; "D:\Data\A123" gives
                     // "A123", and a drive root such as "D:\" gives an empty name. TargetPath keeps
                     // the full path for the file listing.
-                    int point = folderBrowserDialog1.SelectedPath.LastIndexOf(@"\");
+                    int point = folderBrowserDialog1.SelectedPath.LastIndexOf(Path.DirectorySeparatorChar);
                     string folderName = folderBrowserDialog1.SelectedPath.Substring(point + 1);
                     txtDataFolder.Text = folderName;
                     TargetPath = folderBrowserDialog1.SelectedPath;

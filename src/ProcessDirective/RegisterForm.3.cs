@@ -2,24 +2,12 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using CommonClassLib.Types.Db.SearchParameter;
 using CommonClassLib.Types.Db.Tables.PostgreSQL;
-using CommonClassLib.Types.Event;
-using CommonControlsLib.Control;
-using CommonControlsLib.Control.Panel;
-using CommonControlsLib.CrystalReportsViewer;
 using CommonProcessLib.Control;
 using CommonProcessLib.Control.Data;
-using CommonProcessLib.Control.Event;
-using CommonProcessLib.Control.Form;
-using CommonProcessLib.Control.Panel;
 using CommonProcessLib.DirectDbAccess.process;
-using CommonProcessLib.DirectFileAccess.CommonIni;
 using CommonProcessLib.Process;
-using CommonProcessLib.SubwindowProcess;
 using CommonProcessLib.Types;
-using CommonProcessLib.Types.DirectIni;
-using CommonClassLib.Types.Db.Tables.MSAccess;
 using System.Drawing;
 
 namespace ProcessDirective
@@ -654,7 +642,7 @@ namespace ProcessDirective
 
             // The directive number is kept unless the whole form is being reset, so another entry
             // can follow under the same number.
-            if (flg == ClearMode.WHOLE_PARTS_INFO)
+            if (flg == ClearMode.ClearButton)
             {
                 //注文書番号パート
                 this.txtDrctvNo.Text = "";

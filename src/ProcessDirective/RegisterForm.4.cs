@@ -11,10 +11,8 @@ using CommonProcessLib.Process;
 using CommonProcessLib.Types;
 using ProcessDirective.Register;
 using Excel = Microsoft.Office.Interop.Excel;
-using ExcelCommon;
 using CommonClassLib.Globals;
 using System.Collections;
-using CommonProcessLib.Types.DisplayMaster.Process;
 
 /*
  * 工程FP指示書作成プログラム(登録画面部)

@@ -65,6 +65,18 @@ namespace ProcessDirective
 
         private string TargetPath = string.Empty;
 
+        private ProcessDirectiveDataGridViewControl dgvControl;
+
+        private bool initFlag;
+
+        private string cmbClientText = string.Empty;
+
+        private string cmbMakerText = string.Empty;
+
+        private int CUST_ID;
+
+        private int CIP_ID;
+
         public RegisterForm()
         {
             InitializeComponent();
@@ -703,10 +715,10 @@ namespace ProcessDirective
                 // without an extension is kept whole.
                 string fileName = oldName.Substring(0, fileinfo.Name.Length - extension.Length);
                 string currentPath = Directory.GetCurrentDirectory();
-                string makePath = string.Format("{0}\\{1}", currentPath, "Img");
+                string makePath = Path.Combine(currentPath, "Img");
                 // The image goes into the Img folder under the current directory. FormClosing
                 // deletes that same folder.
-                imageSaved = string.Format(@"{0}\{1}{2}", makePath, fileName, ".jpg");
+                imageSaved = Path.Combine(makePath, fileName + ".jpg");
 
                 while (File.Exists(imageSaved))
                 {

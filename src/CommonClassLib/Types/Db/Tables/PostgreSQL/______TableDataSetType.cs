@@ -240,47 +240,47 @@ namespace CommonClassLib.Types.Db.Tables.PostgreSQL
         /// <summary>
         /// 入手資料ID1
         /// </summary>
-        public int? 入手資料ID1 { get; set; }
+        public string 入手資料ID1 { get; set; }
 
         /// <summary>
         /// 入手資料ID2
         /// </summary>
-        public int? 入手資料ID2 { get; set; }
+        public string 入手資料ID2 { get; set; }
 
         /// <summary>
         /// 入手資料ID3
         /// </summary>
-        public int? 入手資料ID3 { get; set; }
+        public string 入手資料ID3 { get; set; }
 
         /// <summary>
         /// 入手資料ID4
         /// </summary>
-        public int? 入手資料ID4 { get; set; }
+        public string 入手資料ID4 { get; set; }
 
         /// <summary>
         /// 工程概要ID1
         /// </summary>
-        public int? 工程概要ID1 { get; set; }
+        public string 工程概要ID1 { get; set; }
 
         /// <summary>
         /// 工程概要ID2
         /// </summary>
-        public int? 工程概要ID2 { get; set; }
+        public string 工程概要ID2 { get; set; }
 
         /// <summary>
         /// 工程概要ID3
         /// </summary>
-        public int? 工程概要ID3 { get; set; }
+        public string 工程概要ID3 { get; set; }
 
         /// <summary>
         /// 工程概要ID4
         /// </summary>
-        public int? 工程概要ID4 { get; set; }
+        public string 工程概要ID4 { get; set; }
 
         /// <summary>
         /// 工程概要ID5
         /// </summary>
-        public int? 工程概要ID5 { get; set; }
+        public string 工程概要ID5 { get; set; }
 
         /// <summary>
         /// データフォルダ

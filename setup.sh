@@ -1,0 +1,31 @@
+#!/usr/bin/env bash
+# Installs what the machine lacks, starts PostgreSQL on localhost and creates the program's
+# database (schema and data) and the tests' database (schema).
+set -euo pipefail
+cd "$(dirname "$0")"
+
+need=()
+for pkg in mono-devel libgdiplus xvfb xauth ghostscript fonts-ipafont-gothic postgresql; do
+    dpkg -s "$pkg" >/dev/null 2>&1 || need+=("$pkg")
+done
+if [ ${#need[@]} -gt 0 ]; then
+    apt-get update -qq
+    DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
+fi
+
+pg_ctlcluster 15 main start 2>/dev/null || true
+until pg_isready -q -h localhost -p 5432; do sleep 1; done
+
+psql_admin() { su postgres -c "psql -q -v ON_ERROR_STOP=1 $*"; }
+psql_admin "-tAc \"SELECT 1 FROM pg_roles WHERE rolname = 'processdirective'\"" | grep -q 1 \
+    || psql_admin "-c \"CREATE ROLE processdirective LOGIN PASSWORD 'processdirective'\""
+export PGPASSWORD=processdirective PGOPTIONS='-c client_min_messages=warning'
+for db in processdirective processdirective_test; do
+    if ! psql_admin "-tAc \"SELECT 1 FROM pg_database WHERE datname = '$db'\"" | grep -q 1; then
+        psql_admin "-c \"CREATE DATABASE $db OWNER processdirective ENCODING 'UTF8' TEMPLATE template0\""
+        psql -q -v ON_ERROR_STOP=1 -h localhost -U processdirective -d "$db" -f db/schema.sql
+        if [ "$db" = processdirective ]; then
+            psql -q -v ON_ERROR_STOP=1 -h localhost -U processdirective -d "$db" -f db/data.sql
+        fi
+    fi
+done

@@ -1,0 +1,26 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace CommonControlsLib.Controls
+{
+    /// <summary>
+    /// 共通のMaskedTextBox
+    /// </summary>
+    public class CustomMaskedTextBox : MaskedTextBox
+    {
+        /// <summary>
+        /// テキストをValidatingTypeに変換する (変換できなければnull)
+        /// </summary>
+        public new object ValidateText()
+        {
+            try
+            {
+                return TypeDescriptor.GetConverter(ValidatingType).ConvertFromString(Text);
+            }
+            catch (System.Exception)
+            {
+                return null;
+            }
+        }
+    }
+}
