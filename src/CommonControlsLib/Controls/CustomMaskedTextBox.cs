@@ -9,10 +9,14 @@ namespace CommonControlsLib.Controls
     public class CustomMaskedTextBox : MaskedTextBox
     {
         /// <summary>
-        /// テキストをValidatingTypeに変換する (変換できなければnull)
+        /// テキストをValidatingTypeに変換する (マスクの必須の桁が空いているか、変換できなければnull)
         /// </summary>
         public new object ValidateText()
         {
+            if (!MaskCompleted)
+            {
+                return null;
+            }
             try
             {
                 return TypeDescriptor.GetConverter(ValidatingType).ConvertFromString(Text);
