@@ -34,6 +34,25 @@ namespace CommonControlsLib.Controls
             }
         }
 
+        /// <summary>
+        /// テキストを日時として読む。Windowsと同じくDateTime.Parseで読む (Monoは表示書式でしか読まない)。
+        /// </summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (string.IsNullOrEmpty(value))
+                {
+                    base.Text = value;
+                }
+                else
+                {
+                    base.Value = DateTime.Parse(value);
+                }
+            }
+        }
+
         public new DateTime? Value
         {
             get { return base.Value; }
