@@ -29,3 +29,8 @@ for db in processdirective processdirective_test; do
         fi
     fi
 done
+
+# The data folder of the data file's directive, under the default data directory
+# (\\fileserver.example\Data, which MONO_IOMAP=all reads as /fileserver.example/Data).
+mkdir -p /fileserver.example/Data/A2601001/production
+touch /fileserver.example/Data/A2601001/production/upper.stl /fileserver.example/Data/A2601001/production/lower.stl

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
 using CommonClassLib.Types.Db.Tables.PostgreSQL;
 using CommonProcessLib.Control.ControlData;
@@ -96,7 +95,8 @@ namespace ProcessDirective
                 DataGridViewData[] data = new DataGridViewData[row.Cells.Count];
                 for (int i = 0; i < data.Length; i++)
                 {
-                    data[i] = new DataGridViewData(text(row.Cells[i]));
+                    object value = row.Cells[i].FormattedValue;
+                    data[i] = new DataGridViewData(value == null ? string.Empty : value.ToString());
                 }
                 datas.Add(data);
             }
@@ -129,26 +129,6 @@ namespace ProcessDirective
                     手配先ID = value(row, 9),
                 });
             }
-        }
-
-        /// <summary>
-        /// セルの表示テキスト。コンボボックス列はIDに対応する名前 (MonoのFormattedValueはIDのまま)。
-        /// </summary>
-        private string text(DataGridViewCell cell)
-        {
-            object cellValue = cell.Value;
-            DataGridViewComboBoxColumn column = dataGridView.Columns[cell.ColumnIndex] as DataGridViewComboBoxColumn;
-            if (cellValue != null && column != null && column.DataSource is DataTable)
-            {
-                foreach (DataRow row in ((DataTable)column.DataSource).Rows)
-                {
-                    if (cellValue.Equals(row[column.ValueMember]))
-                    {
-                        return row[column.DisplayMember].ToString();
-                    }
-                }
-            }
-            return cellValue == null ? string.Empty : cellValue.ToString();
         }
 
         private static string value(DataGridViewRow row, int column)

@@ -1,3 +1,4 @@
+using System.Data;
 using System.Windows.Forms;
 
 namespace CommonControlsLib.Controls
@@ -29,6 +30,28 @@ namespace CommonControlsLib.Controls
             {
                 inCellValueChanged = false;
             }
+        }
+
+        /// <summary>
+        /// A combo box column shows the DisplayMember of its DataSource's row whose ValueMember is
+        /// the cell's value, as on Windows; Mono's cell would show the value itself.
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            DataGridViewComboBoxColumn column = Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (column != null && e.Value != null && column.DataSource is DataTable)
+            {
+                foreach (DataRow row in ((DataTable)column.DataSource).Rows)
+                {
+                    if (e.Value.Equals(row[column.ValueMember]))
+                    {
+                        e.Value = row[column.DisplayMember];
+                        e.FormattingApplied = true;
+                        break;
+                    }
+                }
+            }
+            base.OnCellFormatting(e);
         }
     }
 }
