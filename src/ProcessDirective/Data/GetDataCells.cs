@@ -1,6 +1,6 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
-using CommonClassLib.Types.Db.Tables.PostgreSQL;
 using CommonProcessLib.Process;
 
 namespace ProcessDirective.Data
@@ -23,42 +23,22 @@ namespace ProcessDirective.Data
 
         public static DataTable GetCellMaterialData()
         {
-            List<string[]> rows = new List<string[]>();
-            foreach (材質硬度マスターTableDataSetType data in MaterialHardness._GetDatas())
-            {
-                rows.Add(new string[] { data.材質硬度ID, data.材質硬度名 });
-            }
-            return createTable(rows);
+            return createTable(MaterialHardness._GetDatas(), data => data.材質硬度ID, data => data.材質硬度名);
         }
 
         public static DataTable GetCellColorData()
         {
-            List<string[]> rows = new List<string[]>();
-            foreach (色マスターTableDataSetType data in Color._GetDataBySection("1"))
-            {
-                rows.Add(new string[] { data.色ID, data.色名 });
-            }
-            return createTable(rows);
+            return createTable(Color._GetDataBySection("1"), data => data.色ID, data => data.色名);
         }
 
         public static DataTable GetCellFinishingData()
         {
-            List<string[]> rows = new List<string[]>();
-            foreach (表面処理マスターTableDataSetType data in SurfaceTreatment._GetDatas())
-            {
-                rows.Add(new string[] { data.表面処理ID, data.表面処理名 });
-            }
-            return createTable(rows);
+            return createTable(SurfaceTreatment._GetDatas(), data => data.表面処理ID, data => data.表面処理名);
         }
 
         public static DataTable GetCellPaintData()
         {
-            List<string[]> rows = new List<string[]>();
-            foreach (塗装仕様マスターTableDataSetType data in CoatingSpecification._GetDatas())
-            {
-                rows.Add(new string[] { data.塗装仕様ID, data.塗装仕様名 });
-            }
-            return createTable(rows);
+            return createTable(CoatingSpecification._GetDatas(), data => data.塗装仕様ID, data => data.塗装仕様名);
         }
 
         /// <summary>
@@ -66,22 +46,17 @@ namespace ProcessDirective.Data
         /// </summary>
         public static DataTable GetCellMaterialHardnessData()
         {
-            List<string[]> rows = new List<string[]>();
-            foreach (手配先マスターTableDataSetType data in ArrangementsAhead._GetDatas())
-            {
-                rows.Add(new string[] { data.手配先ID, data.手配先名 });
-            }
-            return createTable(rows);
+            return createTable(ArrangementsAhead._GetDatas(), data => data.手配先ID, data => data.手配先名);
         }
 
-        private static DataTable createTable(List<string[]> rows)
+        private static DataTable createTable<T>(List<T> datas, Func<T, string> id, Func<T, string> name)
         {
             DataTable table = new DataTable();
             table.Columns.Add("ID", typeof(string));
             table.Columns.Add("Name", typeof(string));
-            foreach (string[] row in rows)
+            foreach (T data in datas)
             {
-                table.Rows.Add(row);
+                table.Rows.Add(id(data), name(data));
             }
             return table;
         }
