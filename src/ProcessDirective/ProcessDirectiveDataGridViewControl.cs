@@ -95,8 +95,8 @@ namespace ProcessDirective
                 DataGridViewData[] data = new DataGridViewData[row.Cells.Count];
                 for (int i = 0; i < data.Length; i++)
                 {
-                    object value = row.Cells[i].FormattedValue;
-                    data[i] = new DataGridViewData(value == null ? string.Empty : value.ToString());
+                    object formatted = row.Cells[i].FormattedValue;
+                    data[i] = new DataGridViewData(formatted == null ? string.Empty : formatted.ToString());
                 }
                 datas.Add(data);
             }
