@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -80,7 +81,14 @@ namespace ProcessDirective.Tests
                     attach(driver, i, SearchTests.picture("part" + i + ".jpg"));
                 }
 
-                driver.Call("dgvPartsInfo_UserDeletingRow", grid, new DataGridViewRowCancelEventArgs(grid.Rows[0]));
+                // The user selects row 1 by its header and presses Delete: the key goes through the
+                // grid's window procedure.
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                Message key = Message.Create(grid.Handle, 0x100, (IntPtr)Keys.Delete, IntPtr.Zero);
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { key });
+
+                Assert.Equal(new object[] { 1, 2 }, new[] { grid.Rows[0].Cells[1].Value, grid.Rows[1].Cells[1].Value });
 
                 Assert.Equal(new[] { "部品2", "部品3", "" }, Array.ConvertAll(new[] { 1, 2, 3 }, i => driver.Get<TextBox>("txtParts" + i).Text));
                 Assert.Equal(Path.Combine(Path.GetTempPath(), "part2.jpg"), driver.Get<Label>("lblinvisible1").Text);

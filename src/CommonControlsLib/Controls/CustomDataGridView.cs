@@ -1,4 +1,5 @@
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace CommonControlsLib.Controls
@@ -30,6 +31,30 @@ namespace CommonControlsLib.Controls
             {
                 inCellValueChanged = false;
             }
+        }
+
+        /// <summary>
+        /// The Delete key removes the selected rows one at a time, raising UserDeletingRow before
+        /// each (a Cancel keeps the row) and UserDeletedRow after it, as on Windows; Mono's grid
+        /// removes them without either event.
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Delete || !AllowUserToDeleteRows || SelectedRows.Count == 0)
+            {
+                return base.ProcessDataGridViewKey(e);
+            }
+            foreach (DataGridViewRow row in SelectedRows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).ToList())
+            {
+                DataGridViewRowCancelEventArgs deleting = new DataGridViewRowCancelEventArgs(row);
+                OnUserDeletingRow(deleting);
+                if (!deleting.Cancel)
+                {
+                    Rows.Remove(row);
+                    OnUserDeletedRow(new DataGridViewRowEventArgs(row));
+                }
+            }
+            return true;
         }
 
         /// <summary>
