@@ -7,8 +7,17 @@ using Xunit;
 namespace ProcessDirective.Tests
 {
     /// <summary>Issue 7: 参照 beside データフォルダ offers the folder's production files as データ名.</summary>
-    public class DataFolderTests
+    public class DataFolderTests : System.IDisposable
     {
+        /// <summary>The folders made under the program's default data directory go after each test.</summary>
+        public void Dispose()
+        {
+            foreach (string folder in new[] { "/fileserver.example/Data/T7", "/fileserver.example/Data/T8" }.Where(Directory.Exists))
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
         private static string[] choices(DataGridView grid, int row)
         {
             DataTable table = (DataTable)((DataGridViewComboBoxCell)grid.Rows[row].Cells[3]).DataSource;
@@ -34,6 +43,7 @@ namespace ProcessDirective.Tests
             {
                 DataGridView grid = choose(driver, "/fileserver.example/Data/T7");
 
+                Assert.Equal("/fileserver.example/Data", driver.FolderDialogOpenedWith);
                 Assert.Empty(driver.Messages);
                 Assert.Equal("T7", driver.Get<TextBox>("txtDataFolder").Text);
                 Assert.Equal(new[] { "", "a.stl", "b.stl" }, choices(grid, 0));

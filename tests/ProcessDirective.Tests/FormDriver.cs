@@ -29,6 +29,9 @@ namespace ProcessDirective.Tests
         /// <summary>Path typed into the next file or folder dialog; null cancels it.</summary>
         public string DialogPath;
 
+        /// <summary>The SelectedPath that the last folder dialog was opened with.</summary>
+        public string FolderDialogOpenedWith;
+
         public FormDriver(bool resetDatabase = true)
         {
             if (resetDatabase)
@@ -93,6 +96,7 @@ namespace ProcessDirective.Tests
             }
             else if (dialog is FolderBrowserDialog folder)
             {
+                FolderDialogOpenedWith = folder.SelectedPath;
                 folder.SelectedPath = path;
                 box.DialogResult = DialogResult.OK;
                 box.Close();

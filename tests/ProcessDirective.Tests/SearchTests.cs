@@ -9,8 +9,17 @@ using Xunit;
 namespace ProcessDirective.Tests
 {
     /// <summary>Issue 4: 参照 loads a saved directive by its number; クリア resets the form.</summary>
-    public class SearchTests
+    public class SearchTests : IDisposable
     {
+        /// <summary>The data folder made under the program's default data directory goes after each test.</summary>
+        public void Dispose()
+        {
+            if (Directory.Exists("/fileserver.example/Data/T2612001"))
+            {
+                Directory.Delete("/fileserver.example/Data/T2612001", true);
+            }
+        }
+
         internal static string text(FormDriver driver, string control)
         {
             return driver.Get<Control>(control).Text;

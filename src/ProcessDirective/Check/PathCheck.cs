@@ -45,7 +45,7 @@ namespace ProcessDirective.Check
         public void CheckPathForDataDirectory()
         {
             Directory.CreateDirectory(targetPath);
-            GetRegistPath = targetPath;
+            GetRegistPath = Path.GetFullPath(targetPath);
         }
 
         /// <summary>
