@@ -239,16 +239,16 @@ namespace ProcessDirective
 
             if (ofd1.ShowDialog() == DialogResult.OK)
             {
-                Stream sl = ofd1.OpenFile();
+                using (Stream sl = ofd1.OpenFile())
                 if (sl != null)
                 {
                     string ExeName = Path.GetExtension(ofd1.FileName);
                     Bitmap b1 = null;
                     string path = null;
 
-                    // The extension test is case-sensitive and matches only ".pdf" and ".PDF".
-                    // Every other extension, mixed case included, goes to the bitmap branch.
-                    if (ExeName.Equals(".pdf") || ExeName.Equals(".PDF"))
+                    // The extension test ignores case, so ".Pdf" is converted too. Every other
+                    // extension goes to the bitmap branch.
+                    if (ExeName.Equals(".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         // A null result from the conversion leaves the slot untouched; the stream
                         // is closed before returning.
@@ -298,6 +298,11 @@ namespace ProcessDirective
                                 if (b.Name.Equals(btn.Name))
                                 {
                                     picBoxs[count].ClientSize = new System.Drawing.Size(picBoxs[count].Width, picBoxs[count].Height);
+                                    // The image it replaces is disposed, which releases its file.
+                                    if (picBoxs[count].Image != null)
+                                    {
+                                        picBoxs[count].Image.Dispose();
+                                    }
                                     picBoxs[count].Image = b1;
                                     // For a PDF the shown path is the converted image and the
                                     // entry path stays the original PDF. For an image file both
@@ -665,7 +670,7 @@ namespace ProcessDirective
                 string noImgFile = string.Empty;
 
                 //部品データセット
-                for (int i = 0; i < workDetaRegistDatas.Count; i++)
+                for (int i = 0; i < workDetaRegistDatas.Count && i < contList.Count; i++)
                 {
                     contList[i].parts.Text = workDetaRegistDatas[i].部品名称;
                     if (workDetaRegistDatas[i].画像ファイルパス != null)
@@ -930,7 +935,7 @@ namespace ProcessDirective
                 // column limited to digits.
                 if (dgv.CurrentCell.ColumnIndex == 4)
                 {
-                    dgv.ImeMode = ImeMode.Disable;
+                    tb.ImeMode = ImeMode.Disable;
                     //KeyPressイベントハンドラを追加
                     tb.KeyPress +=
                         new KeyPressEventHandler(dgvPartsInfo_KeyPress);

@@ -75,11 +75,10 @@ namespace ProcessDirective
                 //!!!!!!!!!!!!!!!!!業務ID作成!!!!!!!!!!!!!!!!!!
                 var dbHandler = new DbAccesser();
                 // A new 業務ID is the current maximum plus one; for example, a maximum of 1520 gives
-                // 1521. The cast needs the table to have at least one row, since MAX over an empty
-                // table is not an int.
+                // 1521. MAX over an empty table is NULL, so the first 業務ID is 1.
                 var result = dbHandler.SelectData("SELECT MAX(業務id) FROM 業務マスター");
                 var datas = result[0];
-                int maxId = (int)datas[0];
+                int maxId = (int?)datas[0] ?? 0;
                 dataSet.業務ID = maxId + 1;
                 // A new record is its own aggregation target until something regroups it.
                 dataSet.集計用業務ID = dataSet.業務ID;
@@ -294,7 +293,8 @@ namespace ProcessDirective
             List<業務詳細マスターTableDataSetType> outputDataList = new List<業務詳細マスターTableDataSetType>();
 
             // outputDataList and datas are both indexed by grid row, and the same index is used
-            // for invisiblEntryLabels. Row i therefore gets its image path from label i.
+            // for invisiblEntryLabels. Row i therefore gets its image path from label i; rows
+            // past the tenth have no label and no image.
             dgvControl.GetDatas(ref outputDataList, wrkID);
 
             var datas = this.dgvControl.getDataGridViewDatas();
@@ -302,7 +302,7 @@ namespace ProcessDirective
             for (int i = 0; i < outputDataList.Count; i++)
             {
                 //图片地址
-                if (this.invisiblEntryLabels[i].Text != "")
+                if (i < this.invisiblEntryLabels.Length && this.invisiblEntryLabels[i].Text != "")
                 {
                     outputDataList[i].画像ファイルパス = this.invisiblEntryLabels[i].Text;
                 }
@@ -893,7 +893,11 @@ namespace ProcessDirective
             // This handler runs before the row is removed, so e.Row.Index is still the deleted
             // row's position. Its text, both path labels and its image are cleared first, and
             // every later slot is then shifted up by one so the side panel stays aligned with the
-            // grid.
+            // grid. A row past the tenth has no slot, so there is nothing to clear or shift.
+            if (e.Row.Index >= partsTexts.Length)
+            {
+                return;
+            }
             partsTexts[e.Row.Index].Text = string.Empty;
             this.invisiblLabels[e.Row.Index].Text = string.Empty;
             this.invisiblEntryLabels[e.Row.Index].Text = string.Empty;

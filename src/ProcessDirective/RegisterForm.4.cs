@@ -104,8 +104,9 @@ namespace ProcessDirective
 
                     var result_1 = result_[0];
 
-                    // A new customer ID is one above the current maximum, e.g. 41 gives 42.
-                    CUST_ID = (int)result_1[0] + 1;
+                    // A new customer ID is one above the current maximum, e.g. 41 gives 42. An empty
+                    // table gives NULL, so the first customer is 1.
+                    CUST_ID = ((int?)result_1[0] ?? 0) + 1;
 
                     var DataSet = new 顧客マスターTableDataSetType();
                     DataSet.顧客ID = CUST_ID;
@@ -165,10 +166,11 @@ namespace ProcessDirective
                     if (result_3.Count != 0)
                     {
                         var result_3_ = result_3[0];
-                        RNK_ID = (int)result_3_[0];
+                        RNK_ID = (int?)result_3_[0] ?? 0;
                     }
 
-                    // With no rank rows the counter starts from 0, so the first rank ID is 1.
+                    // With no rank rows MAX gives NULL and the counter starts from 0, so the first
+                    // rank ID is 1.
                     RNK_ID++;
 
                     DataSet4.ランクID = RNK_ID;
@@ -424,7 +426,7 @@ namespace ProcessDirective
 
                 var result6_ = result6[0];
 
-                int JOB_ID = (int)result6_[0];
+                int JOB_ID = (int?)result6_[0] ?? 0;
 
                 //Delete flag check
                 var delFlag = false;
@@ -650,10 +652,9 @@ namespace ProcessDirective
             //拡張子判定
             string extension = Path.GetExtension(path);
 
-            // Only ".pdf" and ".PDF" are converted. Mixed case such as ".Pdf" and all other files
-            // are returned unchanged. A null path makes the extension null and this comparison
-            // throws.
-            if (extension.Equals(".pdf") || extension.Equals(".PDF"))
+            // A ".pdf" in any case, such as ".Pdf", is converted. All other files are returned
+            // unchanged. A null path makes the extension null and this comparison throws.
+            if (extension.Equals(".pdf", StringComparison.OrdinalIgnoreCase))
             {
                 //PDF変換処理
                 retPath = this.ConvertSingleImage(path);

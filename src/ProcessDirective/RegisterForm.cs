@@ -663,9 +663,9 @@ namespace ProcessDirective
                 return;//データを１行も登録していない場合には対応してあげない
             }
 
-            // An empty contact text looks up id 0.
+            // An empty contact text, or a typed name that is no item of the list, looks up id 0.
             int id = 0;
-            if (cmbctctPerson.Text != "")
+            if (cmbctctPerson.Text != "" && cmbctctPerson.SelectedItem != null)
             {
                 id = int.Parse(cmbctctPerson.SelectedItem.Id);
             }

@@ -23,6 +23,15 @@ namespace ProcessDirective.Tests
             driver.Call("btnPicture1_Click", driver.Get<Button>("btnPicture" + slot), EventArgs.Empty);
         }
 
+        /// <summary>The user selects the row by its header and presses Delete: the key goes through the grid's window procedure.</summary>
+        internal static void pressDelete(DataGridView grid, int row)
+        {
+            grid.ClearSelection();
+            grid.Rows[row].Selected = true;
+            Message key = Message.Create(grid.Handle, 0x100, (IntPtr)Keys.Delete, IntPtr.Zero);
+            typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { key });
+        }
+
         [Fact]
         public void APdfBecomesAJpegInImgThatIsShownAndDeleted()
         {
@@ -81,12 +90,7 @@ namespace ProcessDirective.Tests
                     attach(driver, i, SearchTests.picture("part" + i + ".jpg"));
                 }
 
-                // The user selects row 1 by its header and presses Delete: the key goes through the
-                // grid's window procedure.
-                grid.ClearSelection();
-                grid.Rows[0].Selected = true;
-                Message key = Message.Create(grid.Handle, 0x100, (IntPtr)Keys.Delete, IntPtr.Zero);
-                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { key });
+                pressDelete(grid, 0);
 
                 Assert.Equal(new object[] { 1, 2 }, new[] { grid.Rows[0].Cells[1].Value, grid.Rows[1].Cells[1].Value });
 

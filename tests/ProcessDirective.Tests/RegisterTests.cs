@@ -157,6 +157,23 @@ namespace ProcessDirective.Tests
         }
 
         [Fact]
+        public void SavesTheFirstDirectiveClientAndRankIntoEmptyTables()
+        {
+            TestDatabase.Reset();
+            TestDatabase.Execute("DELETE FROM 業務詳細マスター; DELETE FROM 業務マスター; DELETE FROM 顧客ランクマスター; DELETE FROM 顧客担当者マスター; DELETE FROM メーカーマスター; DELETE FROM 顧客マスター");
+            using (FormDriver driver = new FormDriver(false))
+            {
+                fill(driver, "2612001");
+                driver.Get<CustomComboBox>("cmbClient").Text = "北陸電子工業";
+                driver.Click("btnRegist_Click");
+
+                Assert.Equal(new[] { "データ登録が完了しました" }, driver.Messages);
+                Assert.Equal(new object[] { 1, 1 }, TestDatabase.Query("SELECT 業務id, 顧客id FROM 業務マスター")[0]);
+                Assert.Equal(new object[] { 1, 1 }, TestDatabase.Query("SELECT ランクid, 顧客id FROM 顧客ランクマスター")[0]);
+            }
+        }
+
+        [Fact]
         public void AddsANewMasterNameOnceThoughTypedInTwoBoxes()
         {
             using (FormDriver driver = new FormDriver())

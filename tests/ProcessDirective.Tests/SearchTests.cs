@@ -78,6 +78,31 @@ namespace ProcessDirective.Tests
         }
 
         [Fact]
+        public void ADirectiveWithMorePartsThanDrawingSlotsIsShownSavedAndDeletedFrom()
+        {
+            TestDatabase.Reset();
+            TestDatabase.Execute("INSERT INTO 業務詳細マスター (業務詳細id, 業務id, 部品名称, 個数) SELECT g, 1, '部品' || g, 1 FROM generate_series(3, 11) g");
+            using (FormDriver driver = new FormDriver(false))
+            {
+                driver.Get<TextBox>("txtDrctvNo").Text = "2601001";
+                driver.Click("btnDirectiveNoSrch_Click");
+                DataGridView grid = driver.Get<DataGridView>("dgvPartsInfo");
+                Assert.Equal(12, grid.RowCount);
+                Assert.Equal("部品10", text(driver, "txtParts10"));
+
+                driver.Answers.Enqueue(DialogResult.Yes);
+                driver.Answers.Enqueue(DialogResult.Yes);
+                driver.Click("btnRegist_Click");
+                Assert.Equal("データ登録が完了しました", driver.Messages[2]);
+                Assert.Equal(11L, TestDatabase.Scalar("SELECT COUNT(*) FROM 業務詳細マスター"));
+
+                PictureTests.pressDelete(grid, 10);
+                Assert.Equal(11, grid.RowCount);
+                Assert.Equal("部品10", text(driver, "txtParts10"));
+            }
+        }
+
+        [Fact]
         public void AnEmptyOrUnknownNumberIsReported()
         {
             using (FormDriver driver = new FormDriver())
