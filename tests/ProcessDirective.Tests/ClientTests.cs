@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ProcessDirective.Tests
 {
-    /// <summary>Issue 5: メーカー, メーカー部署 and 顧客担当者 follow the chosen 得意先.</summary>
+    /// <summary>メーカー, メーカー部署 and 顧客担当者 follow the chosen 得意先.</summary>
     public class ClientTests
     {
         private static string[] names(FormDriver driver, string combo)

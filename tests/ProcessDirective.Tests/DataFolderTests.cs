@@ -6,7 +6,7 @@ using Xunit;
 
 namespace ProcessDirective.Tests
 {
-    /// <summary>Issue 7: 参照 beside データフォルダ offers the folder's production files as データ名.</summary>
+    /// <summary>参照 beside データフォルダ offers the folder's production files as データ名.</summary>
     public class DataFolderTests : System.IDisposable
     {
         /// <summary>The folders made under the program's default data directory go after each test.</summary>

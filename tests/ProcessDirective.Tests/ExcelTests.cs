@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ProcessDirective.Tests
 {
-    /// <summary>Issue 8: Excel出力 writes the directive in the form to a workbook.</summary>
+    /// <summary>Excel出力 writes the directive in the form to a workbook.</summary>
     public class ExcelTests
     {
         private static readonly string BOOK = Path.Combine(Path.GetTempPath(), "directive.xlsx");

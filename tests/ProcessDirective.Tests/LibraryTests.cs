@@ -8,7 +8,7 @@ using Accessor = CommonClassLib.Globals.Accessor.Db.PostgreSQL;
 
 namespace ProcessDirective.Tests
 {
-    /// <summary>Issue 2: the rules the window's loading rests on.</summary>
+    /// <summary>The rules the window's loading rests on.</summary>
     public class LibraryTests
     {
         public LibraryTests()

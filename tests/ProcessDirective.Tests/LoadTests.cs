@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ProcessDirective.Tests
 {
-    /// <summary>Issue 2: the window opens on the database's data.</summary>
+    /// <summary>The window opens on the database's data.</summary>
     public class LoadTests
     {
         private static string[] names(CustomComboBox combo)

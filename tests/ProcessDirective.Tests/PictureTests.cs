@@ -7,7 +7,7 @@ using Xunit;
 
 namespace ProcessDirective.Tests
 {
-    /// <summary>Issue 6: 図面 1–10 take a JPEG or a PDF, lose it on 削除, and Img goes on close.</summary>
+    /// <summary>図面 1–10 take a JPEG or a PDF, lose it on 削除, and Img goes on close.</summary>
     public class PictureTests
     {
         private static string pdf(string name)

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ProcessDirective.Tests
 {
-    /// <summary>Issue 3: DB登録 saves the directive, its masters and details in one transaction.</summary>
+    /// <summary>DB登録 saves the directive, its masters and details in one transaction.</summary>
     public class RegisterTests
     {
         /// <summary>Chooses the entry of the name as a user picks it from the list.</summary>

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ProcessDirective.Tests
 {
-    /// <summary>Issue 4: 参照 loads a saved directive by its number; クリア resets the form.</summary>
+    /// <summary>参照 loads a saved directive by its number; クリア resets the form.</summary>
     public class SearchTests : IDisposable
     {
         /// <summary>The data folder made under the program's default data directory goes after each test.</summary>
