@@ -41,9 +41,9 @@ namespace ProcessDirective
 
 
         /// <summary>
-        /// Exceの行数の列挙型
+        /// 部品情報グリッドの列番号の列挙型
         /// </summary>
-        private enum RowIndex
+        private enum ColumnIndex
         {
             /// <summary>
             /// 業務詳細ID
@@ -339,13 +339,13 @@ namespace ProcessDirective
                         else
                         {
                             //値を更新
-                            var sqlQuery2 = makerResult[0];
+                            var makerRow = makerResult[0];
 
                             //情報を取得
                             メーカーマスターTableDataSetType tmpMakerObj = new メーカーマスターTableDataSetType();
                             // The maker is reloaded, stamped with the current user and time, then
                             // deleted and reinserted under the same customer and maker ID.
-                            tmpMakerObj = Manufacturer._GetData(CUST_ID, (string)sqlQuery2[0]);
+                            tmpMakerObj = Manufacturer._GetData(CUST_ID, (string)makerRow[0]);
 
 
                             if (cmbMakerUnit.Text != "")
@@ -361,7 +361,7 @@ namespace ProcessDirective
                             tmpMakerObj.最終更新日時 = DateTime.Now;
 
                             //DBから削除
-                            Manufacturer.DeleteData(CUST_ID, (string)sqlQuery2[0]);
+                            Manufacturer.DeleteData(CUST_ID, (string)makerRow[0]);
 
                             //単位情報を追加する為再登録
                             Manufacturer.InsertData(tmpMakerObj);
@@ -380,17 +380,17 @@ namespace ProcessDirective
                     {
                         // Delivery method IDs follow the same scheme: one above the numeric
                         // maximum of all rows. An existing method is left unchanged.
-                        List<納入方法マスターTableDataSetType> life = CommonProcessLib.Process.HowToDelivery._GetDatas();
+                        List<納入方法マスターTableDataSetType> list = CommonProcessLib.Process.HowToDelivery._GetDatas();
                         int maxID = 0;
-                        if (life.Count != 0)
+                        if (list.Count != 0)
                         {
-                            maxID = int.Parse(life[0].納入方法ID);
+                            maxID = int.Parse(list[0].納入方法ID);
 
-                            for (int i = 0; i < life.Count; i++)
+                            for (int i = 0; i < list.Count; i++)
                             {
-                                if (maxID < int.Parse(life[i].納入方法ID))
+                                if (maxID < int.Parse(list[i].納入方法ID))
                                 {
-                                    maxID = int.Parse(life[i].納入方法ID);
+                                    maxID = int.Parse(list[i].納入方法ID);
                                 }
                             }
                         }
@@ -509,19 +509,19 @@ namespace ProcessDirective
             if (result_.Count == 0)
             {
                 //登録処理
-                List<入手資料マスターTableDataSetType> life = CommonProcessLib.Process.ObtainingMaterial._GetDatas();
+                List<入手資料マスターTableDataSetType> list = CommonProcessLib.Process.ObtainingMaterial._GetDatas();
 
                 int maxID = 0;
 
-                if (life.Count != 0)
+                if (list.Count != 0)
                 {
-                    maxID = int.Parse(life[0].入手資料ID);
+                    maxID = int.Parse(list[0].入手資料ID);
 
-                    for (int i = 0; i < life.Count; i++)
+                    for (int i = 0; i < list.Count; i++)
                     {
-                        if (maxID < int.Parse(life[i].入手資料ID))
+                        if (maxID < int.Parse(list[i].入手資料ID))
                         {
-                            maxID = int.Parse(life[i].入手資料ID);
+                            maxID = int.Parse(list[i].入手資料ID);
                         }
                     }
                 }
@@ -571,19 +571,19 @@ namespace ProcessDirective
 
             if (result_.Count == 0)
             {
-                List<工程概要マスターTableDataSetType> life = CommonProcessLib.Process.ProcessOutline._GetDatas();
+                List<工程概要マスターTableDataSetType> list = CommonProcessLib.Process.ProcessOutline._GetDatas();
 
                 int maxID = 0;
 
-                if (life.Count != 0)
+                if (list.Count != 0)
                 {
-                    maxID = int.Parse(life[0].工程概要ID);
+                    maxID = int.Parse(list[0].工程概要ID);
 
-                    for (int i = 0; i < life.Count; i++)
+                    for (int i = 0; i < list.Count; i++)
                     {
-                        if (maxID < int.Parse(life[i].工程概要ID))
+                        if (maxID < int.Parse(list[i].工程概要ID))
                         {
-                            maxID = int.Parse(life[i].工程概要ID);
+                            maxID = int.Parse(list[i].工程概要ID);
                         }
                     }
                 }
@@ -675,7 +675,7 @@ namespace ProcessDirective
             {
                 // The column is matched by enum position, so the enum order must follow the grid
                 // column order. 個数 is position 4, after 業務詳細ID, NO, 部品名称 and データ名.
-                if (e.Cell.ColumnIndex == (int)RowIndex.個数)
+                if (e.Cell.ColumnIndex == (int)ColumnIndex.個数)
                 {
                     //数値入力
                     this.dgvPartsInfo.ImeMode = ImeMode.Disable;

@@ -18,7 +18,7 @@ namespace ProcessDirective
             this.btnExit = new System.Windows.Forms.Button();
             this.lblNewDirectiveNO = new System.Windows.Forms.Label();
             this.txtNewDirectiveNo = new System.Windows.Forms.TextBox();
-            this.txtDirectiveNo = new System.Windows.Forms.Label();
+            this.lblDirectiveNo = new System.Windows.Forms.Label();
             this.txtDrctvNo = new System.Windows.Forms.TextBox();
             this.btnDirectiveNoSrch = new System.Windows.Forms.Button();
             this.lblestimation = new System.Windows.Forms.Label();
@@ -121,7 +121,7 @@ namespace ProcessDirective
             this.cmbGotData2 = new CommonControlsLib.Controls.CustomComboBox();
             this.cmbGotData1 = new CommonControlsLib.Controls.CustomComboBox();
             this.label12 = new System.Windows.Forms.Label();
-            this.cmbPrcInfo1 = new CommonControlsLib.Controls.CustomGroupBox();
+            this.customGroupBox5 = new CommonControlsLib.Controls.CustomGroupBox();
             this.cmbPrcInfo5 = new CommonControlsLib.Controls.CustomComboBox();
             this.cmbPrcInfo4 = new CommonControlsLib.Controls.CustomComboBox();
             this.cmbPrcInfo3 = new CommonControlsLib.Controls.CustomComboBox();
@@ -174,7 +174,7 @@ namespace ProcessDirective
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.customGroupBox3.SuspendLayout();
             this.customGroupBox6.SuspendLayout();
-            this.cmbPrcInfo1.SuspendLayout();
+            this.customGroupBox5.SuspendLayout();
             this.customGroupBox2.SuspendLayout();
             this.customGroupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -236,14 +236,14 @@ namespace ProcessDirective
             this.txtNewDirectiveNo.Size = new System.Drawing.Size(150, 19);
             this.txtNewDirectiveNo.TabIndex = 1;
             // 
-            // txtDirectiveNo
+            // lblDirectiveNo
             // 
-            this.txtDirectiveNo.AutoSize = true;
-            this.txtDirectiveNo.Location = new System.Drawing.Point(293, 10);
-            this.txtDirectiveNo.Name = "txtDirectiveNo";
-            this.txtDirectiveNo.Size = new System.Drawing.Size(53, 12);
-            this.txtDirectiveNo.TabIndex = 2;
-            this.txtDirectiveNo.Text = "指示書No";
+            this.lblDirectiveNo.AutoSize = true;
+            this.lblDirectiveNo.Location = new System.Drawing.Point(293, 10);
+            this.lblDirectiveNo.Name = "lblDirectiveNo";
+            this.lblDirectiveNo.Size = new System.Drawing.Size(53, 12);
+            this.lblDirectiveNo.TabIndex = 2;
+            this.lblDirectiveNo.Text = "指示書No";
             // 
             // txtDrctvNo
             // 
@@ -350,7 +350,7 @@ namespace ProcessDirective
             this.dgvPartsInfo.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dgvPartsInfo_UserDeletingRow);
             this.dgvPartsInfo.UserDeletedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgvPartsInfo_UserDeletedRow);
             this.dgvPartsInfo.CellStateChanged += new System.Windows.Forms.DataGridViewCellStateChangedEventHandler(this.dgvPartsInfo_CellStateChanged);
-            this.dgvPartsInfo.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dtGridPartsInfo_CellValidating);
+            this.dgvPartsInfo.CellValidating += new System.Windows.Forms.DataGridViewCellValidatingEventHandler(this.dgvPartsInfo_CellValidating);
             this.dgvPartsInfo.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dgvPartsInfo_CellPainting);
             this.dgvPartsInfo.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvPartsInfo_EditingControlShowing);
             // 
@@ -1428,7 +1428,7 @@ namespace ProcessDirective
             this.customGroupBox3.Controls.Add(this.label13);
             this.customGroupBox3.Controls.Add(this.customGroupBox6);
             this.customGroupBox3.Controls.Add(this.label12);
-            this.customGroupBox3.Controls.Add(this.cmbPrcInfo1);
+            this.customGroupBox3.Controls.Add(this.customGroupBox5);
             this.customGroupBox3.Location = new System.Drawing.Point(16, 170);
             this.customGroupBox3.Name = "customGroupBox3";
             this.customGroupBox3.Size = new System.Drawing.Size(988, 119);
@@ -1562,19 +1562,19 @@ namespace ProcessDirective
             this.label12.TabIndex = 1;
             this.label12.Text = "納入方法";
             // 
-            // cmbPrcInfo1
+            // customGroupBox5
             // 
-            this.cmbPrcInfo1.Controls.Add(this.cmbPrcInfo5);
-            this.cmbPrcInfo1.Controls.Add(this.cmbPrcInfo4);
-            this.cmbPrcInfo1.Controls.Add(this.cmbPrcInfo3);
-            this.cmbPrcInfo1.Controls.Add(this.cmbPrcInfo2);
-            this.cmbPrcInfo1.Controls.Add(this.cmbPrcInfo);
-            this.cmbPrcInfo1.Location = new System.Drawing.Point(5, 11);
-            this.cmbPrcInfo1.Name = "cmbPrcInfo1";
-            this.cmbPrcInfo1.Size = new System.Drawing.Size(663, 51);
-            this.cmbPrcInfo1.TabIndex = 0;
-            this.cmbPrcInfo1.TabStop = false;
-            this.cmbPrcInfo1.Text = "工程概要";
+            this.customGroupBox5.Controls.Add(this.cmbPrcInfo5);
+            this.customGroupBox5.Controls.Add(this.cmbPrcInfo4);
+            this.customGroupBox5.Controls.Add(this.cmbPrcInfo3);
+            this.customGroupBox5.Controls.Add(this.cmbPrcInfo2);
+            this.customGroupBox5.Controls.Add(this.cmbPrcInfo);
+            this.customGroupBox5.Location = new System.Drawing.Point(5, 11);
+            this.customGroupBox5.Name = "customGroupBox5";
+            this.customGroupBox5.Size = new System.Drawing.Size(663, 51);
+            this.customGroupBox5.TabIndex = 0;
+            this.customGroupBox5.TabStop = false;
+            this.customGroupBox5.Text = "工程概要";
             // 
             // cmbPrcInfo5
             // 
@@ -2069,7 +2069,7 @@ namespace ProcessDirective
             this.Controls.Add(this.lblestimation);
             this.Controls.Add(this.btnDirectiveNoSrch);
             this.Controls.Add(this.txtDrctvNo);
-            this.Controls.Add(this.txtDirectiveNo);
+            this.Controls.Add(this.lblDirectiveNo);
             this.Controls.Add(this.txtNewDirectiveNo);
             this.Controls.Add(this.lblNewDirectiveNO);
             this.Controls.Add(this.btnExit);
@@ -2102,7 +2102,7 @@ namespace ProcessDirective
             this.customGroupBox3.ResumeLayout(false);
             this.customGroupBox3.PerformLayout();
             this.customGroupBox6.ResumeLayout(false);
-            this.cmbPrcInfo1.ResumeLayout(false);
+            this.customGroupBox5.ResumeLayout(false);
             this.customGroupBox2.ResumeLayout(false);
             this.customGroupBox2.PerformLayout();
             this.customGroupBox1.ResumeLayout(false);
@@ -2120,7 +2120,7 @@ namespace ProcessDirective
         private System.Windows.Forms.Button btnExit;
         private System.Windows.Forms.Label lblNewDirectiveNO;
         private System.Windows.Forms.TextBox txtNewDirectiveNo;
-        private System.Windows.Forms.Label txtDirectiveNo;
+        private System.Windows.Forms.Label lblDirectiveNo;
         private System.Windows.Forms.TextBox txtDrctvNo;
         private System.Windows.Forms.Button btnDirectiveNoSrch;
         private System.Windows.Forms.Label lblestimation;
@@ -2228,7 +2228,7 @@ namespace ProcessDirective
         private CommonControlsLib.Controls.CustomComboBox cmbGotData2;
         private CommonControlsLib.Controls.CustomComboBox cmbGotData1;
         private System.Windows.Forms.Label label12;
-        private CommonControlsLib.Controls.CustomGroupBox cmbPrcInfo1;
+        private CommonControlsLib.Controls.CustomGroupBox customGroupBox5;
         private CommonControlsLib.Controls.CustomComboBox cmbPrcInfo5;
         private CommonControlsLib.Controls.CustomComboBox cmbPrcInfo4;
         private CommonControlsLib.Controls.CustomComboBox cmbPrcInfo3;

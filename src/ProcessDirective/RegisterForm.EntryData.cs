@@ -576,7 +576,7 @@ namespace ProcessDirective
         {
             List<業務マスターTableDataSetType> dbDataList = CommonProcessLib.Process.OperationMaster.GetNewDirectionNoDatas();
             int returnValue = 0;
-            int maxLen = 0;
+            int maxPrefix = 0;
             for (int i = 0; i < dbDataList.Count; i++)
             {
                 int temp;
@@ -588,9 +588,9 @@ namespace ProcessDirective
                 {
                     string temp2 = dbDataList[i].指示書NO.Substring(0, 7);
 
-                    if (maxLen < int.Parse(temp2))
+                    if (maxPrefix < int.Parse(temp2))
                     {
-                        maxLen = int.Parse(temp2);
+                        maxPrefix = int.Parse(temp2);
 
                         returnValue = int.Parse(dbDataList[i].指示書NO);
                     }
@@ -782,7 +782,7 @@ namespace ProcessDirective
         /// <summary>
         /// 枝番を返す
         /// </summary>
-        private string getBrunchCount(string dirNo)
+        private string getBranchCount(string dirNo)
         {
             //検索文字列作成
             string search = dirNo;

@@ -135,7 +135,7 @@ namespace ProcessDirective
                 }
 
                 // Ten entries, one per drawing slot, matching the ten labels wired in
-                // initHalvelControl.
+                // initPartsControl.
                 string[] imgFilePath = new string[10];
                 for (int i = 0; i < imgFilePath.Length; i++)
                 {
@@ -188,8 +188,8 @@ namespace ProcessDirective
         {
             // The Img folder is made under the process's current directory, which the file dialog
             // leaves unchanged because RestoreDirectory is set.
-            string Path = Directory.GetCurrentDirectory();
-            string imgPath = string.Format("{0}\\{1}", Path, "Img");
+            string currentPath = Directory.GetCurrentDirectory();
+            string imgPath = string.Format("{0}\\{1}", currentPath, "Img");
             if (!Directory.Exists(imgPath))
             {
                 Directory.CreateDirectory(imgPath);
@@ -206,7 +206,7 @@ namespace ProcessDirective
 
             string fileKind = "変換対象ファイル(*.pdf;*.jpeg)|*.pdf;*.PDF;*.jpeg;*.JPEG;*.jpg;*.JPG";
             string title = "開くファイルを選択してください";
-            rapedOpenFileDialog(sender, path, fileKind, title);
+            wrappedOpenFileDialog(sender, path, fileKind, title);
         }
 
 
@@ -217,7 +217,7 @@ namespace ProcessDirective
         /// <param name="inidir"></param>
         /// <param name="fileKind"></param>
         /// <param name="title"></param>
-        private void rapedOpenFileDialog(object sender, string inidir, string fileKind, string title)
+        private void wrappedOpenFileDialog(object sender, string inidir, string fileKind, string title)
         {
             OpenFileDialog ofd1 = new OpenFileDialog();
             // A null start folder becomes an empty string, which leaves the dialog to choose its
@@ -242,13 +242,13 @@ namespace ProcessDirective
                 using (Stream sl = ofd1.OpenFile())
                 if (sl != null)
                 {
-                    string ExeName = Path.GetExtension(ofd1.FileName);
+                    string extension = Path.GetExtension(ofd1.FileName);
                     Bitmap b1 = null;
                     string path = null;
 
                     // The extension test ignores case, so ".Pdf" is converted too. Every other
                     // extension goes to the bitmap branch.
-                    if (ExeName.Equals(".pdf", StringComparison.OrdinalIgnoreCase))
+                    if (extension.Equals(".pdf", StringComparison.OrdinalIgnoreCase))
                     {
                         // A null result from the conversion leaves the slot untouched; the stream
                         // is closed before returning.
@@ -643,7 +643,7 @@ namespace ProcessDirective
                 List<ProcessDirective.Manage.ControlForManageClass> contList;
                 //初期化
                 contList = new List<ProcessDirective.Manage.ControlForManageClass>();
-                // The ten slot groups follow the same order as the arrays in initHalvelControl, so
+                // The ten slot groups follow the same order as the arrays in initPartsControl, so
                 // slot N here is slot N there.
                 contList.Add(new ProcessDirective.Manage.ControlForManageClass(
                         txtParts1,invisiblEntrylbl1,lblinvisible1,pictureBox1));
@@ -707,7 +707,7 @@ namespace ProcessDirective
                 txtOtherInfo.Text = dat.備考;
 
                 //枝番
-                BranchNo.Text = getBrunchCount(txtDrctvNo.Text);
+                BranchNo.Text = getBranchCount(txtDrctvNo.Text);
 
                 Register.EntryMode.setMode(false);
                 return;
@@ -725,7 +725,7 @@ namespace ProcessDirective
         /// <summary>
         /// 部品・画像関連のコントロールを配列に設定
         /// </summary>
-        private void initHalvelControl()
+        private void initPartsControl()
         {
             partsTexts[0] = txtParts1;
             partsTexts[1] = txtParts2;
@@ -876,23 +876,23 @@ namespace ProcessDirective
         /// <summary>
         /// DataGridViewで使用している情報を引数の行数で作成する。
         /// </summary>
-        /// <param name="rowcownt"></param>
-        public void setInitGrid(int rowcownt)
+        /// <param name="rowCount"></param>
+        public void setInitGrid(int rowCount)
         {
-            List<CommonProcessLib.Control.ControlData.DataGridViewControlData> ControlDates = new List<CommonProcessLib.Control.ControlData.DataGridViewControlData>();
+            List<CommonProcessLib.Control.ControlData.DataGridViewControlData> controlDatas = new List<CommonProcessLib.Control.ControlData.DataGridViewControlData>();
 
             //メッソジからグリットビューのデータを取得
-            ControlDates.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellDataName(),3,true));
-            ControlDates.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellMaterialData(),5,true));
-            ControlDates.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellColorData(),6,true));
-            ControlDates.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellFinishingData(), 7, true));
-            ControlDates.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellPaintData(), 8, true));
-            ControlDates.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellMaterialHardnessData(), 9, true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellDataName(),3,true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellMaterialData(),5,true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellColorData(),6,true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellFinishingData(), 7, true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellPaintData(), 8, true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellMaterialHardnessData(), 9, true));
 
             // A new control object replaces dgvControl, so this must run before any handler that
             // uses dgvControl.
-            dgvControl = new ProcessDirectiveDataGridViewControl(dgvPartsInfo,false,ControlDates);
-            dgvControl.SetDataTable(rowcownt);
+            dgvControl = new ProcessDirectiveDataGridViewControl(dgvPartsInfo,false,controlDatas);
+            dgvControl.SetDataTable(rowCount);
         }
 
         /// <summary>
@@ -959,7 +959,7 @@ namespace ProcessDirective
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void dtGridPartsInfo_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
+        private void dgvPartsInfo_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             // Eleven rows means ten entries plus the new-row placeholder, matching the ten drawing
             // slots; at that point adding rows is turned off.

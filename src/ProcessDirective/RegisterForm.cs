@@ -94,7 +94,7 @@ namespace ProcessDirective
                 // The revision from InitParam is appended to the window title.
                 this.Text = string.Format("{0} [Rev {1}]", this.Text, InitInfo.VERSION);
                 EntryMode.setMode(true);
-                initHalvelControl();
+                initPartsControl();
                 // The newest number is shown in its own box. txtDrctvNo, the field that is checked
                 // and saved, is left for the user to fill in.
                 txtNewDirectiveNo.Text = getNewestDirectionNo().ToString();
