@@ -245,9 +245,7 @@ namespace ProcessDirective
 
                             CIP_ID = (int)result2_[0];
 
-                            var DataSet5 = new 顧客担当者マスターTableDataSetType();
-
-                            DataSet5 = ClientPersonInCharge._GetData(CUST_ID, (int)result2_[0]);    //DBからデータ呼び出し
+                            var DataSet5 = ClientPersonInCharge._GetData(CUST_ID, (int)result2_[0]);    //DBからデータ呼び出し
 
                             if (txtTelNo.Text != "")
                             {
@@ -342,10 +340,9 @@ namespace ProcessDirective
                             var makerRow = makerResult[0];
 
                             //情報を取得
-                            メーカーマスターTableDataSetType tmpMakerObj = new メーカーマスターTableDataSetType();
                             // The maker is reloaded, stamped with the current user and time, then
                             // deleted and reinserted under the same customer and maker ID.
-                            tmpMakerObj = Manufacturer._GetData(CUST_ID, (string)makerRow[0]);
+                            メーカーマスターTableDataSetType tmpMakerObj = Manufacturer._GetData(CUST_ID, (string)makerRow[0]);
 
 
                             if (cmbMakerUnit.Text != "")
@@ -613,9 +610,7 @@ namespace ProcessDirective
         /// <returns></returns>
         private List<メーカーマスターTableDataSetType> makeUniqeMakerMaster(int clientID)
         {
-            List<メーカーマスターTableDataSetType> selClientList = new List<メーカーマスターTableDataSetType>();
-
-            selClientList = CommonProcessLib.Process.Manufacturer.GetData(clientID);
+            List<メーカーマスターTableDataSetType> selClientList = CommonProcessLib.Process.Manufacturer.GetData(clientID);
 
             for (int i = 0; i < selClientList.Count; i++)
             {

@@ -110,12 +110,10 @@ namespace ProcessDirective
             //指示書NOに入力されたのを取得
             dataSet.指示書NO = this.txtDrctvNo.Text;
             //集計用指示書NOの値を設定
-            string temp = this.txtDrctvNo.Text;
             // The aggregation number is the first seven characters of the directive number, for
             // example "123456701" gives "1234567". Text shorter than seven characters makes
             // Substring throw.
-            temp = temp.Substring(0, 7);
-            dataSet.集計用指示書NO = temp;
+            dataSet.集計用指示書NO = this.txtDrctvNo.Text.Substring(0, 7);
 
             //見積書NO
             if (this.txtEstimation.Text != "")

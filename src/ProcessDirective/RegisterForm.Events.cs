@@ -62,11 +62,10 @@ namespace ProcessDirective
                     }
                     masterDatas[4] = dtpDeliveryDay.Text + " " + mskTxtDelTime.Text;
                 }
-                string tt = masterDatas[4];
                 // The first two characters of the date text are dropped in both branches, whether
                 // or not a time was appended. Text shorter than two characters makes Remove throw,
                 // and the catch below reports it as a message.
-                masterDatas[4] = tt.Remove(0, 2);
+                masterDatas[4] = masterDatas[4].Remove(0, 2);
 
                 masterDatas[5] = cmbctctPerson.Text;
                 masterDatas[6] = txtTelNo.Text;
@@ -91,8 +90,7 @@ namespace ProcessDirective
 
                 //業務詳細マスター用のデータを作成
                 List<CommonProcessLib.Control.Data.DataGridViewData[]> datas = dgvControl.getDataGridViewDatas();
-                int count = 0;
-                count = datas.Count;
+                int count = datas.Count;
 
                 //入力のない行を除外する
                 CommonProcessLib.Control.Data.DataGridViewData[] daGridData = datas[datas.Count - 1];
@@ -270,21 +268,16 @@ namespace ProcessDirective
                             count++;
                         }
 
-                        int leng = ofd1.FileName.Length;
                         buff = ofd1.FileName;
                         b1 = new Bitmap(path);
                     }
                     else
                     {
-                        StreamReader sr = new StreamReader(sl);
-
                         // A Bitmap built from a file keeps that file locked until the image is
                         // disposed, which is why the delete handler disposes the old image.
                         b1 = new Bitmap(ofd1.FileName);
                         path = ofd1.FileName;
                         buff = ofd1.FileName;
-
-                        sr.Close();
                     }
                     {
                         // The slot is found by matching the button Name against picButtons.
@@ -369,7 +362,6 @@ namespace ProcessDirective
 
                 if (folderBrowserDialog1.ShowDialog(this) == DialogResult.OK)
                 {
-                    FileInfo fileInfo = new FileInfo(folderBrowserDialog1.SelectedPath);
                     // Only the last path segment is kept as the folder name; "D:\Data\A123" gives
                     // "A123", and a drive root such as "D:\" gives an empty name. TargetPath keeps
                     // the full path for the file listing.
@@ -430,9 +422,7 @@ namespace ProcessDirective
                     // Even when the production folder is missing, the list gets one blank row, so
                     // the data-name column receives a one-entry list instead of an empty one.
                     datas.Rows.Add("");
-                    // 3 is the grid column this list feeds, the data-name column, the same number
-                    // setInitGrid uses for GetCellDataName.
-                    controlData = new CommonProcessLib.Control.ControlData.DataGridViewControlData(datas, 3, true);
+                    controlData = new CommonProcessLib.Control.ControlData.DataGridViewControlData(datas, (int)ColumnIndex.データ名, true);
                     return controlData;
                 }
                 // GetFiles lists only files directly in the folder, not in subfolders, and the
@@ -447,7 +437,7 @@ namespace ProcessDirective
                 // A blank entry is appended after the file names, so it is always the last choice
                 // in the list.
                 datas.Rows.Add("");
-                controlData = new CommonProcessLib.Control.ControlData.DataGridViewControlData(datas, 3, true);
+                controlData = new CommonProcessLib.Control.ControlData.DataGridViewControlData(datas, (int)ColumnIndex.データ名, true);
             }
             catch (Exception exp)
             {
@@ -542,8 +532,6 @@ namespace ProcessDirective
                 List<CommonClassLib.Types.Db.Tables.PostgreSQL.業務詳細マスターTableDataSetType> workDetaRegistDatas;
                 workDetaRegistDatas = CommonProcessLib.Process.WorkDetailMasterInfo.GetDatasBy(dat.業務ID);
 
-                List<CommonClassLib.Types.Db.Tables.PostgreSQL.社員マスターTableDataSetType> depts = new List<CommonClassLib.Types.Db.Tables.PostgreSQL.社員マスターTableDataSetType>();
-
                 CommonProcessLib.Types.StaffData staffData = null;
                 CommonClassLib.Types.Db.Tables.PostgreSQL.社員マスターTableDataSetType operater = null;
                 if (dat.社員ID.HasValue)
@@ -580,7 +568,6 @@ namespace ProcessDirective
                 dtpDeliveryDay.Value = (DateTime)dat.最終納入日;
 
                 //納入時間
-                string timetemp = dat.納入終了日.ToString();
                 // The time box shows the time part of the delivery date just set. A value at 14:30
                 // gives "14:30:00" from TimeSpan.ToString, which the mask then takes in.
                 TimeSpan deladat = (dtpDeliveryDay.Value.Value).TimeOfDay;
@@ -610,9 +597,7 @@ namespace ProcessDirective
                 cmbPrcInfo5.Text = prcOutlin[4].工程概要名;
 
                 //入手資料設定
-                string[] docType = new string[4];
-
-                docType = getDocumentData(dat);
+                string[] docType = getDocumentData(dat);
 
                 cmbGotData1.Text = docType[0];
                 cmbGotData2.Text = docType[1];
@@ -813,10 +798,9 @@ namespace ProcessDirective
 
             for (int i = 0; i < obtainMaterialID.Length; i++)
             {
-                CommonClassLib.Types.Db.Tables.PostgreSQL.入手資料マスターTableDataSetType docTyp = new CommonClassLib.Types.Db.Tables.PostgreSQL.入手資料マスターTableDataSetType();
                 // Each of the four material IDs is looked up and its name read directly, so every
                 // lookup must yield an object.
-                docTyp = CommonProcessLib.Process.ObtainingMaterial.GetData(obtainMaterialID[i]);
+                CommonClassLib.Types.Db.Tables.PostgreSQL.入手資料マスターTableDataSetType docTyp = CommonProcessLib.Process.ObtainingMaterial.GetData(obtainMaterialID[i]);
                 docu[i] = docTyp.入手資料名;
             }
             return docu;
@@ -882,12 +866,12 @@ namespace ProcessDirective
             List<CommonProcessLib.Control.ControlData.DataGridViewControlData> controlDatas = new List<CommonProcessLib.Control.ControlData.DataGridViewControlData>();
 
             //メッソジからグリットビューのデータを取得
-            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellDataName(),3,true));
-            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellMaterialData(),5,true));
-            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellColorData(),6,true));
-            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellFinishingData(), 7, true));
-            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellPaintData(), 8, true));
-            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellMaterialHardnessData(), 9, true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellDataName(),(int)ColumnIndex.データ名,true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellMaterialData(),(int)ColumnIndex.材質硬度,true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellColorData(),(int)ColumnIndex.色,true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellFinishingData(), (int)ColumnIndex.表面処理, true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellPaintData(), (int)ColumnIndex.塗装仕様, true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellMaterialHardnessData(), (int)ColumnIndex.手配先, true));
 
             // A new control object replaces dgvControl, so this must run before any handler that
             // uses dgvControl.
@@ -929,11 +913,11 @@ namespace ProcessDirective
 
                 // The grid reuses one editing control for many cells, so the handler is removed
                 // first. That keeps it from being attached twice and takes it off cells outside
-                // column 4.
+                // the 個数 column.
                 tb.KeyPress -= new KeyPressEventHandler(dgvPartsInfo_KeyPress);
-                // Column 4 holds the quantity, productInfo[4] in setDataGrid, and is the only
-                // column limited to digits.
-                if (dgv.CurrentCell.ColumnIndex == 4)
+                // The 個数 column, productInfo[4] in setDataGrid, is the only column limited to
+                // digits.
+                if (dgv.CurrentCell.ColumnIndex == (int)ColumnIndex.個数)
                 {
                     tb.ImeMode = ImeMode.Disable;
                     //KeyPressイベントハンドラを追加
