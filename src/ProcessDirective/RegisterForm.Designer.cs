@@ -37,7 +37,7 @@ namespace ProcessDirective
             this.dataGridMaterial = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.dataGridColor = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.dataGridFinishing = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.dataGridPrint = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.dataGridPaint = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.dataGridLogistics = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.customGroupBox4 = new CommonControlsLib.Controls.CustomGroupBox();
             this.invisiblEntrylbl4 = new CommonControlsLib.Controls.CustomLabel();
@@ -339,7 +339,7 @@ namespace ProcessDirective
             this.dataGridMaterial,
             this.dataGridColor,
             this.dataGridFinishing,
-            this.dataGridPrint,
+            this.dataGridPaint,
             this.dataGridLogistics});
             this.dgvPartsInfo.Location = new System.Drawing.Point(18, 295);
             this.dgvPartsInfo.Name = "dgvPartsInfo";
@@ -410,10 +410,10 @@ namespace ProcessDirective
             this.dataGridFinishing.Name = "dataGridFinishing";
             this.dataGridFinishing.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             // 
-            // dataGridPrint
+            // dataGridPaint
             // 
-            this.dataGridPrint.HeaderText = "塗装仕様";
-            this.dataGridPrint.Name = "dataGridPrint";
+            this.dataGridPaint.HeaderText = "塗装仕様";
+            this.dataGridPaint.Name = "dataGridPaint";
             // 
             // dataGridLogistics
             // 
@@ -2144,7 +2144,7 @@ namespace ProcessDirective
         private System.Windows.Forms.DataGridViewComboBoxColumn dataGridMaterial;
         private System.Windows.Forms.DataGridViewComboBoxColumn dataGridColor;
         private System.Windows.Forms.DataGridViewComboBoxColumn dataGridFinishing;
-        private System.Windows.Forms.DataGridViewComboBoxColumn dataGridPrint;
+        private System.Windows.Forms.DataGridViewComboBoxColumn dataGridPaint;
         private System.Windows.Forms.DataGridViewComboBoxColumn dataGridLogistics;
         private CommonControlsLib.Controls.CustomGroupBox customGroupBox4;
         private CommonControlsLib.Controls.CustomLabel invisiblEntrylbl4;
