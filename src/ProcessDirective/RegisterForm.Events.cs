@@ -871,7 +871,7 @@ namespace ProcessDirective
             controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellColorData(),(int)ColumnIndex.色,true));
             controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellFinishingData(), (int)ColumnIndex.表面処理, true));
             controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellPaintData(), (int)ColumnIndex.塗装仕様, true));
-            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellMaterialHardnessData(), (int)ColumnIndex.手配先, true));
+            controlDatas.Add(new CommonProcessLib.Control.ControlData.DataGridViewControlData(ProcessDirective.Data.GetDataCells.GetCellArrangementsData(), (int)ColumnIndex.手配先, true));
 
             // A new control object replaces dgvControl, so this must run before any handler that
             // uses dgvControl.

@@ -44,7 +44,7 @@ namespace ProcessDirective.Data
         /// <summary>
         /// 手配先
         /// </summary>
-        public static DataTable GetCellMaterialHardnessData()
+        public static DataTable GetCellArrangementsData()
         {
             return createTable(ArrangementsAhead._GetDatas(), data => data.手配先ID, data => data.手配先名);
         }
