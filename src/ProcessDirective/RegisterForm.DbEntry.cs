@@ -245,7 +245,7 @@ namespace ProcessDirective
 
                             CIP_ID = (int)result2_[0];
 
-                            var DataSet5 = ClientPersonInCharge._GetData(CUST_ID, (int)result2_[0]);    //DBからデータ呼び出し
+                            var DataSet5 = ClientPersonInCharge._GetData(CUST_ID, CIP_ID);    //DBからデータ呼び出し
 
                             if (txtTelNo.Text != "")
                             {
@@ -269,7 +269,7 @@ namespace ProcessDirective
                             // customer and contact ID. The delete must come first or the insert
                             // would clash on that key. An empty phone or email box clears the
                             // stored value to null.
-                            ClientPersonInCharge.DeleteData((int)result2_[0], CUST_ID);   //DBからデータ削除
+                            ClientPersonInCharge.DeleteData(CIP_ID, CUST_ID);   //DBからデータ削除
                             ClientPersonInCharge.InsertData(DataSet5);  //登録
                         }
                     }
