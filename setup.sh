@@ -13,8 +13,12 @@ if [ ${#need[@]} -gt 0 ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null
 fi
 
-pg_ctlcluster 15 main start 2>/dev/null || true
-until pg_isready -q -h localhost -p 5432; do sleep 1; done
+# A machine made from an image of a running server keeps the socket's lock file, and PostgreSQL
+# won't start while the PID in it is taken by another process: a server that doesn't answer loses it.
+if ! pg_isready -q -h localhost -p 5432; then
+    rm -f /var/run/postgresql/.s.PGSQL.5432.lock
+    pg_ctlcluster 15 main start
+fi
 
 psql_admin() { su postgres -c "psql -q -v ON_ERROR_STOP=1 $*"; }
 psql_admin "-tAc \"SELECT 1 FROM pg_roles WHERE rolname = 'processdirective'\"" | grep -q 1 \
